@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CSharpTools;
 using Microsoft.CSharp;
 using Microsoft.VisualBasic;
 using Microsoft.Win32.CSTools;
@@ -208,6 +207,7 @@ namespace UltimateTechConsole
 
                 SM_CurrentDownloadNumber = newdl.QueryNum;
 
+                SM_DownloadActive = true;
                 bgwSM_DownloadFile.RunWorkerAsync();
             }
             else
@@ -228,20 +228,106 @@ namespace UltimateTechConsole
 
         private void bgwSM_DownloadFile_DoWork(object sender, DoWorkEventArgs e)
         {
-            
+            DownloadLink dl = SM_Query.Values.First(q => q.QueryNum == SM_CurrentDownloadNumber);
+            SM_CurrentName = dl.Name;
+            SM_ProgressPercentage = 0.0;
+            SM_RunningByteTotal = 0;
+
+            try
+            {
+                using (WebResponse response = WebRequest.Create(dl.Link).GetResponse())
+                using (Stream download = response.GetResponseStream())
+                using (FileStream file = File.Create(dl.Filename))
+                {
+                    byte[] buffer = new byte[8192];
+                    int read;
+                    while ((read = download.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        if (bgwSM_DownloadFile.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            break;
+                        }
+                        file.Write(buffer, 0, read);
+                        SM_RunningByteTotal += read;
+                        if (response.ContentLength > 0)
+                        {
+                            SM_ProgressPercentage = (double)SM_RunningByteTotal / response.ContentLength * 100;
+                            bgwSM_DownloadFile.ReportProgress((int)SM_ProgressPercentage);
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                if (File.Exists(dl.Filename)) File.Delete(dl.Filename);
+                throw;
+            }
+            if (e.Cancel) File.Delete(dl.Filename);
+        }
+
+        private void bgwSM_DownloadFile_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            for (int i = 0; i < lstSM_CurrentDownloads.Items.Count; i++)
+            {
+                if (lstSM_CurrentDownloads.Items[i].ToString().StartsWith(SM_CurrentName + " - "))
+                {
+                    lstSM_CurrentDownloads.Items[i] = SM_CurrentName + " - " + SM_ProgressPercentage.ToString("0.00") + "%";
+                }
+            }
         }
 
         private void bgwSM_DownloadFile_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            for (int i = 0; i < lstSM_CurrentDownloads.Items.Count; i++)
+            {
+                if (lstSM_CurrentDownloads.Items[i].ToString().StartsWith(SM_CurrentName + " - "))
+                {
+                    lstSM_CurrentDownloads.Items.RemoveAt(i);
+                    break;
+                }
+            }
 
+            if (e.Error != null)
+            {
+                MessageBoxAdv.Show(SM_CurrentName + ": " + e.Error.Message, "Ultimate Tech Console - Error");
+            }
+            else if (!e.Cancelled && !lstSM_DownloadedPrograms.Items.Contains(SM_CurrentName))
+            {
+                lstSM_DownloadedPrograms.Items.Add(SM_CurrentName);
+            }
+
+            SM_Query.Remove(SM_CurrentName);
+            SM_QueryLength--;
+            SM_LastDownloadNumber = SM_CurrentDownloadNumber;
+            SM_CurrentName = string.Empty;
+
+            if (SM_Query.Count > 0)
+            {
+                bgwSM_WaitForDownload.RunWorkerAsync();
+            }
+            else
+            {
+                SM_DownloadActive = false;
+            }
         }
 
         private void bgwSM_WaitForDownload_DoWork(object sender, DoWorkEventArgs e)
         {
+            // The next download starts only once this worker is free again.
+            while (bgwSM_DownloadFile.IsBusy)
+            {
+                Thread.Sleep(100);
+            }
         }
 
         private void bgwSM_WaitForDownload_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            SM_DownloadActive = false;
+            if (SM_Query.Count > 0)
+            {
+                SM_StartDownload(SM_Query.Values.OrderBy(q => q.QueryNum).First());
+            }
         }
 
         private void btnSM_RunSelectedProgram_Click(object sender, EventArgs e)
@@ -300,7 +386,7 @@ namespace UltimateTechConsole
             if(lstSM_CurrentDownloads.SelectedIndex != -1)
             {
                 string s = lstSM_CurrentDownloads.SelectedItem.ToString();
-                string newdownloadname = s.Substring(0, s.LastIndexOf(" ") );
+                string newdownloadname = s.Contains(" - ") ? s.Substring(0, s.LastIndexOf(" - ")) : s.Substring(0, s.LastIndexOf(" "));
                 string link = string.Empty;
 
                 if(SM_Query.ContainsKey(newdownloadname))
@@ -362,7 +448,34 @@ namespace UltimateTechConsole
         }
         #endregion
 
+        #region Tweaks Manager
 
+        void LoadTweaksManagerTab()
+        {
+            lblTM_WindowsVersion.Text = OSInfo.OSDisplayVersion;
+            txtTM_RegOwner.Text = UserInfo.RegisteredOwner;
+            txtTM_RegOrg.Text = UserInfo.RegisteredOrganization;
+            using (Microsoft.Win32.RegistryKey power = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Power"))
+            {
+                chkTM_Hibernation.Checked = power != null && Convert.ToInt32(power.GetValue("HibernateEnabled", 0)) == 1;
+            }
+        }
+
+        private void btnTM_Submit_Click(object sender, EventArgs e)
+        {
+            using (Microsoft.Win32.RegistryKey version = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))
+            {
+                version.SetValue("RegisteredOwner", txtTM_RegOwner.Text);
+                version.SetValue("RegisteredOrganization", txtTM_RegOrg.Text);
+            }
+            ANI_runcommand(chkTM_Hibernation.Checked ? "powercfg -h on" : "powercfg -h off", false);
+            if (CommandInfo.Error == "")
+            {
+                MessageBoxAdv.Show("Changes Saved!", "Ultimate Tech Console");
+            }
+        }
+
+        #endregion
 
         #region About
 

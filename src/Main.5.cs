@@ -1,4 +1,3 @@
-using CSharpTools;
 using Microsoft.Win32;
 using Syncfusion.Windows.Forms;
 using System;
@@ -103,7 +102,7 @@ namespace UltimateTechConsole
                     var plug = loadedPlugins[i];
                     List<Control> list = plug.Activate();
 
-                    TabPage tab = new TabPage();
+                    TabPage tab = new TabPage(plug.Name);
                     tab.Controls.AddRange(list.ToArray());
                     tabctrMENU.TabPages.Add(tab);
                 }

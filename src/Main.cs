@@ -22,7 +22,6 @@ using System.Reflection;
 using System.IO.Compression;
 using OpenLib;
 using System.Security.Cryptography;
-using UTC_Plugins;
 
 namespace UltimateTechConsole {
     public partial class Main : MetroForm {
@@ -355,6 +354,7 @@ namespace UltimateTechConsole {
                     break;
                 case "Tweaks Manager":
                     tabctrMENU.SelectTab(tabMENU_TweaksManager);
+                    LoadTweaksManagerTab();
                     break;
             }
         }
@@ -373,6 +373,8 @@ namespace UltimateTechConsole {
             lstMENU.Items.Add("     ISO Verifier");
             lstMENU.Items.Add("     Product Key Manager");
             lstMENU.Items.Add("     Utilities/Tools");
+            lstMENU.Items.Add("     Security Manager");
+            lstMENU.Items.Add("     Tweaks Manager");
             // Setting the index raises SelectedIndexChanged, which selects the General Info tab.
             // This happens before any Load...Tab call below has filled the tabs.
             lstMENU.SelectedIndex = 0;
@@ -392,6 +394,9 @@ namespace UltimateTechConsole {
 
             //Load the items on the Product Key Manager tab
             loadProductKeyManagerTab();
+
+            //Load the plugins, each on a tab of its own
+            loadPlugins();
 
             // These About labels are filled once at load and are not refreshed by the tab reload
             // methods.

@@ -99,6 +99,7 @@ namespace UltimateTechConsole
             // 
             // txtCompany
             // 
+            this.txtCompany.AutoCompleteMode = AutoCompleteMode.Append;
             this.txtCompany.AutoCompleteSource = AutoCompleteSource.CustomSource;
             this.txtCompany.FormattingEnabled = true;
             this.txtCompany.Items.AddRange(new object[] { "Microsoft" });

@@ -53,6 +53,9 @@ namespace UltimateTechConsole
         private void PKM_AddKeyForm_Load(object sender, EventArgs e)
         {
             rdbRetail.Checked = true;
+            txtCompany.AutoCompleteCustomSource = Main.PKM_CompanyAC;
+            txtProduct.AutoCompleteCustomSource = Main.PKM_ProductAC;
+            txtEdition.AutoCompleteCustomSource = Main.PKM_EditionAC;
         }
     }
 }

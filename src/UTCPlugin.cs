@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using UTCPluginsCommon;
-using CSharpTools;
 using System.Security.Cryptography;
 
 namespace UltimateTechConsole

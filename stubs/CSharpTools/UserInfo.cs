@@ -1,0 +1,30 @@
+// Stand-in for the maker's CSTools library: who owns the machine and who is logged in.
+using System;
+
+namespace Microsoft.Win32.CSTools
+{
+    public static class UserInfo
+    {
+        private const string CurrentVersionKey = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion";
+
+        public static string RegisteredOwner
+        {
+            get { return RegistryValues.ReadString(CurrentVersionKey, "RegisteredOwner"); }
+        }
+
+        public static string RegisteredOrganization
+        {
+            get { return RegistryValues.ReadString(CurrentVersionKey, "RegisteredOrganization"); }
+        }
+
+        public static string LoggedInUserName
+        {
+            get { return Environment.UserName; }
+        }
+
+        public static string CurrentDomainName
+        {
+            get { return Environment.UserDomainName; }
+        }
+    }
+}
