@@ -207,6 +207,7 @@ namespace UltimateTechConsole
 
                 SM_CurrentDownloadNumber = newdl.QueryNum;
 
+                SM_CurrentName = newdl.Name;
                 SM_DownloadActive = true;
                 bgwSM_DownloadFile.RunWorkerAsync();
             }
@@ -228,8 +229,7 @@ namespace UltimateTechConsole
 
         private void bgwSM_DownloadFile_DoWork(object sender, DoWorkEventArgs e)
         {
-            DownloadLink dl = SM_Query.Values.First(q => q.QueryNum == SM_CurrentDownloadNumber);
-            SM_CurrentName = dl.Name;
+            DownloadLink dl = SM_Query[SM_CurrentName];
             SM_ProgressPercentage = 0.0;
             SM_RunningByteTotal = 0;
 

@@ -35,6 +35,9 @@ namespace UltimateTechConsole.Tests
         /// <summary>Texts of the message boxes answered so far.</summary>
         internal static readonly List<string> Messages = new List<string>();
 
+        /// <summary>How the user answers a message box; null answers Yes or OK.</summary>
+        internal static Func<string, DialogResult> Answer;
+
         /// <summary>How the user answers a form that is not a message box; null leaves it open.</summary>
         internal static Action<Form> OnDialog;
 
@@ -54,6 +57,7 @@ namespace UltimateTechConsole.Tests
                     {
                         answer.Dispose();
                         OnDialog = null;
+                        Answer = null;
                         done.Set();
                     }
                 });
@@ -72,9 +76,10 @@ namespace UltimateTechConsole.Tests
                 {
                     Messages.Add((string)text.GetValue(form));
                     MessageBoxButtons buttons = (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                    form.DialogResult = buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+                    form.DialogResult = Answer != null ? Answer(Messages.Last()) : buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
                 }
-                else if (OnDialog != null) OnDialog(form);
+                // Answered after this tick, so that a message box it opens is answered too.
+                else if (OnDialog != null) form.BeginInvoke(OnDialog, form);
             }
         }
 
