@@ -39,9 +39,17 @@ namespace UltimateTechConsole
             PKM_addkeyform.Dispose();
         }
 
+        /// <summary>
+        /// Loads the keys, lists each company once and lets the user browse them.
+        /// </summary>
         private void loadPKM_CompanyList()
         {
             SQLite.LoadDBTable("ProductKeys", MainDB, MainDataset);
+            cbxPKM_Company.Enabled = true;
+            cbxPKM_Product.Enabled = true;
+            lstPKM_Editions.Enabled = true;
+            lstPKM_ProductKeys.Enabled = true;
+            btnPKM_CopyToCB.Enabled = true;
             cbxPKM_Company.Items.Clear();
             cbxPKM_Product.Items.Clear();
             lstPKM_Editions.Items.Clear();

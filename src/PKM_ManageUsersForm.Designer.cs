@@ -20,6 +20,7 @@ namespace UltimateTechConsole
         private Button btnSaveUser;
         private Button btnDeleteUser;
         private CheckBox chkRequireLogin;
+        private Button btnClose;
 
         private IContainer components = null;
 
@@ -46,6 +47,7 @@ namespace UltimateTechConsole
             this.btnSaveUser = new Button();
             this.btnDeleteUser = new Button();
             this.chkRequireLogin = new CheckBox();
+            this.btnClose = new Button();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -177,6 +179,14 @@ namespace UltimateTechConsole
             this.chkRequireLogin.UseVisualStyleBackColor = true;
             this.chkRequireLogin.CheckedChanged += new EventHandler(this.chkRequireLogin_CheckedChanged);
             // 
+            // btnClose
+            // 
+            this.btnClose.DialogResult = DialogResult.Cancel;
+            this.btnClose.Location = new Point(324, 235);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new Size(96, 23);
+            this.btnClose.Text = "Close";
+            // 
             // PKM_ManageUsersForm
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
@@ -187,6 +197,8 @@ namespace UltimateTechConsole
             this.Controls.Add(this.lstUsers);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.chkRequireLogin);
+            this.Controls.Add(this.btnClose);
+            this.CancelButton = this.btnClose;
             this.DropShadow = true;
             this.EnableTouchMode = true;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
