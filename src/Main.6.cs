@@ -62,38 +62,20 @@ namespace UltimateTechConsole
             }
             try
             {
-                LanguageList.Language list;
-                if (muiISOV_UseExternalFiles.Checked)
-                {
-                    ISOV.langlistexists = File.Exists("LanguageList.xml");
-                    if (!ISOV.langlistexists) throw new FileNotFoundException("Language File Not Found: LanguageList");
-                    list = DeserializeXMLFile<LanguageList.Language>("Language", "LanguageList.xml");
-                }
-                else list = DeserializeXML<LanguageList.Language>("Language", ISOV.LanguageList_XML);
-
+                LanguageList.Language list = ISOV_ReadXML<LanguageList.Language>("LanguageList");
                 foreach (LanguageList.Lang item in list.Languages ?? new LanguageList.Lang[0])
                 {
                     ISOV.CurrentLang = item.id;
-                    ISOV.CurrentLangFilename = item.id + ".xml";
                     try
                     {
-                        LanguageFile.Language language;
-                        if (muiISOV_UseExternalFiles.Checked)
-                        {
-                            ISOV.langexists = File.Exists(ISOV.CurrentLangFilename);
-                            if (!ISOV.langexists)
-                            {
-                                lstISOV_StatusXML.Items.Add("Language File Not Found: " + ISOV.CurrentLang);
-                                continue;
-                            }
-                            language = DeserializeXMLFile<LanguageFile.Language>("Language", ISOV.CurrentLangFilename);
-                        }
-                        else language = DeserializeXML<LanguageFile.Language>("Language", "UltimateTechConsole.Resources." + ISOV.CurrentLangFilename);
-
-                        ISOV.langchecklist[ISOV.CurrentLang] = language;
+                        ISOV.langchecklist[ISOV.CurrentLang] = ISOV_ReadXML<LanguageFile.Language>(ISOV.CurrentLang);
                         if (!ISOV.lang.Contains(ISOV.CurrentLang)) ISOV.lang.Add(ISOV.CurrentLang);
                         ISOV.langnum++;
                         lstISOV_StatusXML.Items.Add("Loaded Language: " + ISOV.CurrentLang);
+                    }
+                    catch (FileNotFoundException ex)
+                    {
+                        lstISOV_StatusXML.Items.Add(ex.Message);
                     }
                     catch (Exception)
                     {
@@ -101,9 +83,13 @@ namespace UltimateTechConsole
                     }
                 }
             }
-            catch (Exception ex)
+            catch (FileNotFoundException ex)
             {
-                lstISOV_StatusXML.Items.Add(ex is FileNotFoundException ? ex.Message : "Error Loading Language: LanguageList");
+                lstISOV_StatusXML.Items.Add(ex.Message);
+            }
+            catch (Exception)
+            {
+                lstISOV_StatusXML.Items.Add("Error Loading Language: LanguageList");
             }
             if (ISOV.langnum == 0)
             {
@@ -111,13 +97,24 @@ namespace UltimateTechConsole
             }
         }
 
-        //Deserialize XML from a file in the working folder
-        internal T DeserializeXMLFile<T>(string XMLRoot, string Filename)
+        /// <summary>
+        /// Reads the language file NAME.xml: the embedded one, or with Use External Files checked
+        /// the one in the working folder.
+        /// </summary>
+        T ISOV_ReadXML<T>(string name)
         {
-            var mySerializer = new XmlSerializer(typeof(T), new XmlRootAttribute(XMLRoot));
-            using (StreamReader MyReader = new StreamReader(Filename))
+            ISOV.CurrentLangFilename = name + ".xml";
+            if (!muiISOV_UseExternalFiles.Checked)
             {
-                return (T)mySerializer.Deserialize(MyReader);
+                return DeserializeXML<T>("Language", "UltimateTechConsole.Resources." + ISOV.CurrentLangFilename);
+            }
+            if (!File.Exists(ISOV.CurrentLangFilename))
+            {
+                throw new FileNotFoundException("Language File Not Found: " + name);
+            }
+            using (StreamReader MyReader = new StreamReader(ISOV.CurrentLangFilename))
+            {
+                return (T)new XmlSerializer(typeof(T), new XmlRootAttribute("Language")).Deserialize(MyReader);
             }
         }
 

@@ -73,20 +73,17 @@ namespace UltimateTechConsole
             string Product = DR.ItemArray.GetValue(2).ToString();
             string Edition = DR.ItemArray.GetValue(3).ToString();
             if (!cbxPKM_Company.Items.Contains(Company)) cbxPKM_Company.Items.Add(Company);
-            if (!PKM_CompanyArray.Contains(Company))
+            PKM_AddOnce(PKM_CompanyArray, PKM_CompanyAC, Company);
+            PKM_AddOnce(PKM_ProductArray, PKM_ProductAC, Product);
+            PKM_AddOnce(PKM_EditionArray, PKM_EditionAC, Edition);
+        }
+
+        private static void PKM_AddOnce(System.Collections.ArrayList known, AutoCompleteStringCollection completion, string text)
+        {
+            if (!known.Contains(text))
             {
-                PKM_CompanyArray.Add(Company);
-                PKM_CompanyAC.Add(Company);
-            }
-            if (!PKM_ProductArray.Contains(Product))
-            {
-                PKM_ProductArray.Add(Product);
-                PKM_ProductAC.Add(Product);
-            }
-            if (!PKM_EditionArray.Contains(Edition))
-            {
-                PKM_EditionArray.Add(Edition);
-                PKM_EditionAC.Add(Edition);
+                known.Add(text);
+                completion.Add(text);
             }
         }
 

@@ -89,11 +89,6 @@ namespace Microsoft.Win32.CSTools
                         }
                     }
                 }
-                // A Settings table already loaded into the DataSet is kept in step with the file.
-                if (ds != null && ds.Tables.Contains("Settings"))
-                {
-                    LoadDBTable("Settings", db, ds);
-                }
             }
 
             private static SqliteConnection Open(Database db)

@@ -6,6 +6,9 @@ namespace Microsoft.Win32.CSTools
 {
     internal static class RegistryValues
     {
+        /// <summary>Where Windows keeps its version and its registered owner.</summary>
+        internal const string CurrentVersionKey = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion";
+
         /// <summary>The raw value, or null when the key or the value is not there.</summary>
         internal static object Read(string keyPath, string valueName)
         {

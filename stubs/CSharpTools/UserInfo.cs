@@ -5,16 +5,15 @@ namespace Microsoft.Win32.CSTools
 {
     public static class UserInfo
     {
-        private const string CurrentVersionKey = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion";
 
         public static string RegisteredOwner
         {
-            get { return RegistryValues.ReadString(CurrentVersionKey, "RegisteredOwner"); }
+            get { return RegistryValues.ReadString(RegistryValues.CurrentVersionKey, "RegisteredOwner"); }
         }
 
         public static string RegisteredOrganization
         {
-            get { return RegistryValues.ReadString(CurrentVersionKey, "RegisteredOrganization"); }
+            get { return RegistryValues.ReadString(RegistryValues.CurrentVersionKey, "RegisteredOrganization"); }
         }
 
         public static string LoggedInUserName
