@@ -241,6 +241,7 @@ namespace UltimateTechConsole
                 {
                     byte[] buffer = new byte[8192];
                     int read;
+                    int reported = 0;
                     while ((read = download.Read(buffer, 0, buffer.Length)) > 0)
                     {
                         if (bgwSM_DownloadFile.CancellationPending)
@@ -253,7 +254,11 @@ namespace UltimateTechConsole
                         if (response.ContentLength > 0)
                         {
                             SM_ProgressPercentage = (double)SM_RunningByteTotal / response.ContentLength * 100;
-                            bgwSM_DownloadFile.ReportProgress((int)SM_ProgressPercentage);
+                            if ((int)SM_ProgressPercentage > reported)
+                            {
+                                reported = (int)SM_ProgressPercentage;
+                                bgwSM_DownloadFile.ReportProgress(reported);
+                            }
                         }
                     }
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,12 +65,12 @@ namespace UltimateTechConsole.Tests
         }
 
         [Fact]
-        public void SecurityManagerDownloadsQueuedFilesInOrderAndCancelLeavesNoFile()
+        public void SecurityManagerDownloadsQueuedFilesInOrderWithAReportAPercentAndCancelLeavesNoFile()
         {
             User.Run(() =>
             {
                 string folder = User.NewFolder();
-                File.WriteAllBytes(Path.Combine(folder, "mpas-fe.exe"), new byte[300000]);
+                File.WriteAllBytes(Path.Combine(folder, "mpas-fe.exe"), new byte[3000000]);
                 File.WriteAllText(Path.Combine(folder, "mseinstall.exe"), "mse");
                 File.WriteAllBytes(Path.Combine(folder, "msert.exe"), new byte[20000000]);
                 using (new StandIn(folder))
@@ -78,6 +79,8 @@ namespace UltimateTechConsole.Tests
                     ComboBox list = User.Get<ComboBox>(main, "cbxSM_DownloadList");
                     ListBox current = User.Get<ListBox>(main, "lstSM_CurrentDownloads");
                     ListBox downloaded = User.Get<ListBox>(main, "lstSM_DownloadedPrograms");
+                    int reports = 0;
+                    User.Get<BackgroundWorker>(main, "bgwSM_DownloadFile").ProgressChanged += (s, e) => reports++;
 
                     list.SelectedItem = "Microsoft Definition Updates X86";
                     User.Call(main, "btnSM_Download_Click", null, EventArgs.Empty);
@@ -86,7 +89,8 @@ namespace UltimateTechConsole.Tests
                     Assert.Contains("Microsoft Security Essentials X86 Pending", current.Items.Cast<string>());
                     User.WaitFor(() => downloaded.Items.Count == 2 && current.Items.Count == 0);
                     Assert.Equal(new[] { "Microsoft Definition Updates X86", "Microsoft Security Essentials X86" }, downloaded.Items.Cast<string>());
-                    Assert.Equal(300000, new FileInfo("mpas-fex86.exe").Length);
+                    Assert.Equal(3000000, new FileInfo("mpas-fex86.exe").Length);
+                    Assert.InRange(reports, 2, 101);
                     Assert.Equal("mse", File.ReadAllText("mseinstallx86.exe"));
 
                     list.SelectedItem = "Microsoft Security Scanner X64";
