@@ -428,9 +428,10 @@ namespace UltimateTechConsole {
         private void lnkGI_SystemOEM_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             // Each link copies the text its matching label shows at the moment of the click. If
-            // the label was cleared by SetLabel, an empty string is copied.
+            // the label was cleared by SetLabel, the clipboard is emptied instead, as SetText
+            // refuses an empty string.
             string copystring = lblGI_SystemOEM.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -439,7 +440,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ProductName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ProductName.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -448,7 +449,7 @@ namespace UltimateTechConsole {
         private void lnkGI_BiosDate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_BiosDate.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -457,7 +458,7 @@ namespace UltimateTechConsole {
         private void lnkGI_BIOSName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_BIOSName.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -466,7 +467,7 @@ namespace UltimateTechConsole {
         private void lnkGI_CPUCores_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_CPUCores.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -475,7 +476,7 @@ namespace UltimateTechConsole {
         private void lnkGI_StorageSpace_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_StorageSpace.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -484,7 +485,7 @@ namespace UltimateTechConsole {
         private void lnkGI_Memory_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_Memory.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -493,7 +494,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ComputerName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ComputerName.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -502,7 +503,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ComputerNamePending_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ComputerNamePending.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -511,9 +512,10 @@ namespace UltimateTechConsole {
         private void lnkGI_WindowsVersion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             // This copies the stored WindowsVersionStr, not the label text. The label can still
-            // show the loading placeholder while the field is empty or set to something different.
+            // show the loading placeholder while the field is empty (the clipboard is then
+            // emptied) or set to something different.
             string copystring = WindowsVersionStr;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -522,9 +524,10 @@ namespace UltimateTechConsole {
         private void lnkGI_ProductKey_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             // Like the Windows version link, this copies ProductKeyStr rather than the label's
-            // text. The field starts as an empty string until it is assigned.
+            // text. The field starts as an empty string until it is assigned, and then empties
+            // the clipboard.
             string copystring = ProductKeyStr;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -533,7 +536,7 @@ namespace UltimateTechConsole {
         private void lnkGI_RegisteredOrganization_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_RegisteredOrganization.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -542,7 +545,7 @@ namespace UltimateTechConsole {
         private void lnkGI_RegisteredOwner_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_RegisteredOwner.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -551,7 +554,7 @@ namespace UltimateTechConsole {
         private void lnkGI_LoggedInUsername_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_LoggedInUsername.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -560,7 +563,7 @@ namespace UltimateTechConsole {
         private void lnkGI_DomainName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_DomainName.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -569,7 +572,7 @@ namespace UltimateTechConsole {
         private void lnkGI_InternetAccess_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_InternetAccess.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -578,7 +581,7 @@ namespace UltimateTechConsole {
         private void lnkGI_InternalIP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_InternalIP.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -587,7 +590,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ExternalIP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ExternalIP.Text;
-            Clipboard.SetText(copystring, TextDataFormat.Text);
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -619,8 +622,7 @@ namespace UltimateTechConsole {
 
             //Load Storage Space Info
             cbxGI_DriveList.Items.Clear(); //Clear the drive list if it's not empty.
-            // The dropdown is re-enabled on every reload. A removable drive found during the loop
-            // below turns it off again.
+            // The dropdown is re-enabled on every reload. An empty list turns it off again below.
             cbxGI_DriveList.Enabled = true;
 
 
@@ -648,10 +650,6 @@ namespace UltimateTechConsole {
                         if ((d.TotalSize == 0) && (d.TotalFreeSpace == 0)) { continue; }
 
                         cbxGI_DriveList.Items.Add(d.Name);
-                        // Once any removable drive with space is listed, the dropdown stays
-                        // disabled until the next reload. Drives already in the list remain
-                        // selectable by index 0 only.
-                        cbxGI_DriveList.Enabled = false;
 
                     }
                     catch (Exception e) { }
@@ -669,6 +667,7 @@ namespace UltimateTechConsole {
                 // Reached when no fixed or removable drive reported any space. Network, optical
                 // and RAM drives are never listed.
                 SetLabel(lblGI_StorageSpace, "No Drives Connected!");
+                cbxGI_DriveList.Enabled = false;
             }
 
             SetLabel(lblGI_Memory, Microsoft.Win32.CSTools.HWInfo.GetTotalRam);

@@ -36,6 +36,9 @@ namespace UltimateTechConsole.Tests
                     Assert.Equal("Test Org", User.Get<Label>(main, "lblGI_RegisteredOrganization").Text);
                     Assert.Equal(Environment.ProcessorCount.ToString(), User.Get<Label>(main, "lblGI_CPUCores").Text);
                     Assert.Equal(" Disconnected", User.Get<Label>(main, "lblGI_InternetAccess").Text);
+                    User.Messages.Clear();
+                    User.Call(main, "lnkGI_ProductKey_LinkClicked", null, null);
+                    Assert.Equal(new[] { "Copied To Clipboard!" }, User.Messages);
                     main.Dispose();
                 }
                 finally
