@@ -4,6 +4,7 @@ using Microsoft.Win32;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Security;
 using System.Xml;
 using System.Xml.Serialization;
 using Syncfusion.Windows.Forms;
@@ -162,10 +163,12 @@ namespace UltimateTechConsole
             {
                 MSDNKeysFile.YourKey YourKeys = new MSDNKeysFile.YourKey();
                 var MSDNKeyFile = new XmlSerializer(typeof(MSDNKeysFile.YourKey), new XmlRootAttribute("YourKey"));
-                StreamReader ImportFile = new StreamReader(PKM_FileName);
-                XmlReader ImportReader = XmlReader.Create(ImportFile, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
-                YourKeys = (MSDNKeysFile.YourKey)MSDNKeyFile.Deserialize(ImportReader);
-                ImportFile.Close();
+                using (StreamReader ImportFile = new StreamReader(PKM_FileName))
+                using (XmlReader ImportReader = XmlReader.Create(ImportFile, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
+                {
+                    YourKeys = (MSDNKeysFile.YourKey)MSDNKeyFile.Deserialize(ImportReader);
+                    ImportFile.Close();
+                }
                 foreach (MSDNKeysFile.Product_Key CurrentProduct in YourKeys.Products)
                 {
                     CurrentProduct.Name = CurrentProduct.Name.Replace("(BizSpark)", "");
@@ -196,6 +199,7 @@ namespace UltimateTechConsole
             catch (Exception ex)
             {
                 MessageBoxAdv.Show(ex.Message, "Ultimate Tech Console - Error");
+                e.Cancel = true;
             }
         }
 
@@ -207,7 +211,7 @@ namespace UltimateTechConsole
             loadPKM_CompanyList();
             loadPKM_Permissions(PKM_LoggedInUserType);
             btnPKM_LoginLogout.Enabled = true;
-            MessageBoxAdv.Show("MSDN Import Completed!", "Ultimate Tech Console");
+            if (!e.Cancelled) MessageBoxAdv.Show("MSDN Import Completed!", "Ultimate Tech Console");
         }
 
         #endregion MSDN Import
@@ -225,10 +229,12 @@ namespace UltimateTechConsole
             {
                 CustomKeysFile.My_Product_Keys YourKeys = new CustomKeysFile.My_Product_Keys();
                 var CustomKeyFile = new XmlSerializer(typeof(CustomKeysFile.My_Product_Keys), new XmlRootAttribute("My_Product_Keys"));
-                StreamReader ImportFile = new StreamReader(PKM_FileName);
-                XmlReader ImportReader = XmlReader.Create(ImportFile, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
-                YourKeys = (CustomKeysFile.My_Product_Keys)CustomKeyFile.Deserialize(ImportReader);
-                ImportFile.Close();
+                using (StreamReader ImportFile = new StreamReader(PKM_FileName))
+                using (XmlReader ImportReader = XmlReader.Create(ImportFile, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
+                {
+                    YourKeys = (CustomKeysFile.My_Product_Keys)CustomKeyFile.Deserialize(ImportReader);
+                    ImportFile.Close();
+                }
                 foreach (CustomKeysFile.Product_Key PK in YourKeys.Products)
                 {
                     foreach (CustomKeysFile.Key KeyItem in PK.Keys)
@@ -243,6 +249,7 @@ namespace UltimateTechConsole
             catch (Exception ex)
             {
                 MessageBoxAdv.Show(ex.ToString(), "Ultimate Tech Console - Error");
+                e.Cancel = true;
             }
         }
 
@@ -254,7 +261,7 @@ namespace UltimateTechConsole
             loadPKM_CompanyList();
             loadPKM_Permissions(PKM_LoggedInUserType);
             btnPKM_LoginLogout.Enabled = true;
-            MessageBoxAdv.Show("Custom Import Completed!", "Ultimate Tech Console");
+            if (!e.Cancelled) MessageBoxAdv.Show("Custom Import Completed!", "Ultimate Tech Console");
         }
 
         #endregion Custom Import
@@ -366,8 +373,8 @@ namespace UltimateTechConsole
                 File.WriteAllText("KeysExport.xml", "<My_Product_Keys>" + Environment.NewLine);
                 foreach (var Key in NKeys)
                 {
-                    File.AppendAllText("KeysExport.xml", "  <Product_Key Company=\"" + Key.Company + "\" Product=\"" + Key.Product + "\" Edition=\"" + Key.Edition + "\">" + Environment.NewLine);
-                    File.AppendAllText("KeysExport.xml", "    <Key Type=\"" + Key.KeyType + "\">" + Key.Key + "</Key>" + Environment.NewLine);
+                    File.AppendAllText("KeysExport.xml", "  <Product_Key Company=\"" + SecurityElement.Escape(Key.Company) + "\" Product=\"" + SecurityElement.Escape(Key.Product) + "\" Edition=\"" + SecurityElement.Escape(Key.Edition) + "\">" + Environment.NewLine);
+                    File.AppendAllText("KeysExport.xml", "    <Key Type=\"" + SecurityElement.Escape(Key.KeyType) + "\">" + SecurityElement.Escape(Key.Key) + "</Key>" + Environment.NewLine);
                     File.AppendAllText("KeysExport.xml", "  </Product_Key>" + Environment.NewLine);
                 }
                 File.AppendAllText("KeysExport.xml", "</My_Product_Keys>");
@@ -513,7 +520,7 @@ namespace UltimateTechConsole
                     {
                         PKM_UsernameFound = true;
                         UserFound = true;
-                        if (LoginFm.Password == DR2.ItemArray.GetValue(2).ToString())
+                        if (LoginForm.CheckPassword(LoginFm.Password, DR2.ItemArray.GetValue(2).ToString()))
                         {
                             lblPKM_Welcome.Text = "Welcome " + DR2.ItemArray.GetValue(1).ToString() + "!";
                             loadPKM_Permissions(DR2.ItemArray.GetValue(3).ToString());
@@ -524,6 +531,12 @@ namespace UltimateTechConsole
                             btnPKM_LoginLogout.Image = Properties.Resources.Lock_Green;
                             if (LoginFm.Remember) SQLite.SetSettings("RememberMe", LoginFm.Username, MainDB, MainDataset);
                             else SQLite.SetSettings("RememberMe", "", MainDB, MainDataset);
+                            // A password still stored in plain text is stored hashed from this login on.
+                            if (!LoginForm.IsHashed(DR2.ItemArray.GetValue(2).ToString()))
+                            {
+                                DR2[2] = LoginForm.HashPassword(LoginFm.Password);
+                                SQLite.UpdateDBTable("Users", MainDB, MainDataset);
+                            }
                         }
                         else
                         {
@@ -671,7 +684,7 @@ namespace UltimateTechConsole
                     break;
                 default:
                     txtUT_Output.Text = "ERROR!";
-                    break;
+                    return;
             }
             CommandInfo.Run(UT_Command, true);
             if (UT_OutputBoolean)

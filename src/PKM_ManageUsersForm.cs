@@ -102,7 +102,7 @@ namespace UltimateTechConsole
             // Column 0 (ID) is left null: the database numbers new rows itself.
             DataRow DR = Main.MainDataset.Tables["Users"].NewRow();
             DR[1] = txtUsername.Text;
-            DR[2] = txtPassword.Text;
+            DR[2] = LoginForm.HashPassword(txtPassword.Text);
             DR[3] = cbxUserType.SelectedItem.ToString();
             Main.MainDataset.Tables["Users"].Rows.Add(DR);
             string Added = txtUsername.Text;
@@ -133,7 +133,8 @@ namespace UltimateTechConsole
                 return;
             }
             DR[1] = txtUsername.Text;
-            DR[2] = txtPassword.Text;
+            // The box shows the stored value; only a newly typed password is hashed and stored.
+            if (txtPassword.Text != DR.ItemArray.GetValue(2).ToString()) DR[2] = LoginForm.HashPassword(txtPassword.Text);
             DR[3] = cbxUserType.SelectedItem.ToString();
             SQLite.UpdateDBTable("Users", Main.MainDB, Main.MainDataset);
             loadUsers(i);

@@ -60,6 +60,7 @@ namespace UltimateTechConsole.Tests
                 Main main = OpenWithNewDatabase();
                 LogIn(main, "admin", "admin");
                 Assert.Equal("Welcome Admin!", User.Get<Label>(main, "lblPKM_Welcome").Text);
+                Assert.NotEqual("admin", Main.MainDataset.Tables["Users"].Rows[0][2]);
                 User.Messages.Clear();
 
                 AddKey(main, "Microsoft", "Windows", "Windows 7 Ultimate", "AAAAA-BBBBB-CCCCC-DDDDD-EEEEE");
@@ -95,13 +96,19 @@ namespace UltimateTechConsole.Tests
             User.Run(() =>
             {
                 Main main = OpenWithNewDatabase();
+                User.OnDialog = form =>
+                {
+                    if (!(form is PKM_ManageUsersForm) || User.Get<TextBox>(form, "txtUsername").Text == "adder") return;
+                    User.Get<TextBox>(form, "txtUsername").Text = "adder";
+                    User.Get<TextBox>(form, "txtPassword").Text = "secret";
+                    User.Get<ComboBox>(form, "cbxUserType").SelectedItem = "Add Only User";
+                    User.Get<Button>(form, "btnAddUser").PerformClick();
+                    form.Close();
+                };
+                User.Call(main, "btnPKM_ManageUsers_Click", null, EventArgs.Empty);
                 SQLite.LoadDBTable("Users", Main.MainDB, Main.MainDataset);
-                DataRow user = Main.MainDataset.Tables["Users"].NewRow();
-                user[1] = "adder";
-                user[2] = "secret";
-                user[3] = "Add Only User";
-                Main.MainDataset.Tables["Users"].Rows.Add(user);
-                SQLite.UpdateDBTable("Users", Main.MainDB, Main.MainDataset);
+                Assert.Equal("adder", Main.MainDataset.Tables["Users"].Rows[1][1]);
+                Assert.DoesNotContain("secret", Main.MainDataset.Tables["Users"].Rows[1][2].ToString());
                 User.Messages.Clear();
 
                 LogIn(main, "adder", "wrong", "adder", "secret");
@@ -123,13 +130,13 @@ namespace UltimateTechConsole.Tests
             {
                 Main main = OpenWithNewDatabase();
                 File.WriteAllText("custom.xml", "<My_Product_Keys>\n"
-                    + "  <Product_Key Company=\"Contoso\" Product=\"Suite\" Edition=\"Pro\"><Key Type=\"Retail\">11111-22222</Key></Product_Key>\n"
-                    + "  <Product_Key Company=\"Contoso\" Product=\"Suite\" Edition=\"Home\"><Key Type=\"VA 1.0\">33333-44444</Key></Product_Key>\n"
+                    + "  <Product_Key Company=\"Contoso &amp; Sons\" Product=\"Suite\" Edition=\"Pro\"><Key Type=\"Retail\">11111-22222</Key></Product_Key>\n"
+                    + "  <Product_Key Company=\"Contoso &amp; Sons\" Product=\"Suite\" Edition=\"Home\"><Key Type=\"VA 1.0\">33333-44444</Key></Product_Key>\n"
                     + "</My_Product_Keys>");
                 main.PKM_FileName = Path.GetFullPath("custom.xml");
                 User.Get<System.ComponentModel.BackgroundWorker>(main, "bgwPKM_ImportCustom").RunWorkerAsync();
                 User.WaitFor(() => User.Messages.Contains("Custom Import Completed!"));
-                Assert.Equal(new object[] { "Contoso" }, User.Get<ComboBox>(main, "cbxPKM_Company").Items.Cast<object>());
+                Assert.Equal(new object[] { "Contoso & Sons" }, User.Get<ComboBox>(main, "cbxPKM_Company").Items.Cast<object>());
 
                 User.Call(main, "btnPKM_ExportKeys_Click", null, EventArgs.Empty);
                 Main.CustomKeysFile.My_Product_Keys exported;
@@ -137,7 +144,7 @@ namespace UltimateTechConsole.Tests
                 {
                     exported = (Main.CustomKeysFile.My_Product_Keys)new XmlSerializer(typeof(Main.CustomKeysFile.My_Product_Keys), new XmlRootAttribute("My_Product_Keys")).Deserialize(reader);
                 }
-                Assert.Equal(new[] { "Contoso Suite Home 33333-44444 VL", "Contoso Suite Pro 11111-22222 Retail" },
+                Assert.Equal(new[] { "Contoso & Sons Suite Home 33333-44444 VL", "Contoso & Sons Suite Pro 11111-22222 Retail" },
                     exported.Products.Select(p => p.Company + " " + p.Product + " " + p.Edition + " " + p.Keys[0].Value + " " + p.Keys[0].Type));
                 main.Dispose();
             });
