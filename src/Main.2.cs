@@ -453,6 +453,7 @@ namespace UltimateTechConsole
             else
             {
                 MessageBoxAdv.Show("Downloads Complete!", "Ultimate Tech Console");
+                DM_DownloadList.Clear();
             }
             btnDM_Download.Text = "Download";
         }
@@ -461,6 +462,8 @@ namespace UltimateTechConsole
             this.BeginInvoke((MethodInvoker)delegate
             {
                 DM_MultiDownloadFinished = false;
+                // Until this program's download starts, a cancel or failure has no file of its own to delete.
+                DM_CurrentFilename = string.Empty;
                 string dlname = string.Empty;
 
                 foreach (TreeNode node in trvDM_ProgramDownloads.Nodes)
@@ -489,6 +492,14 @@ namespace UltimateTechConsole
                         DM_SelectedDownloadLink2 = "http://filehippo.com/download_" + DM_CurrentProgramName + "/download/" + parsehtml;
 
                         DM_DownloadedHTML2 = WebInfo.GetHtml(DM_SelectedDownloadLink2);
+                        if (!DM_DownloadedHTML2.Contains("<div class=\"download-confirmation-text\">"))
+                        {
+                            lblDM_Status.Text = "Status: Error!";
+                            MessageBoxAdv.Show("Status: Error! Download Link Not Found.", "Ultimate Tech Console - Error");
+                            DM_canceled = true;
+                            DM_DownloadFailed();
+                            return;
+                        }
                         index = DM_DownloadedHTML2.IndexOf("<div class=\"download-confirmation-text\">") + 51;
                         parsehtml = DM_DownloadedHTML2.Substring(index);
                         parsehtml = parsehtml.Substring(0, parsehtml.IndexOf("class") - 2);
@@ -529,6 +540,7 @@ namespace UltimateTechConsole
                     {
                         MessageBoxAdv.Show(DM_DownloadedHTML1, "Ultimate Tech Console - Error");
                         lblDM_Status.Text = "Status: Error!";
+                        DM_canceled = true;
                         DM_DownloadFailed();
                     }
                 }
@@ -631,8 +643,14 @@ namespace UltimateTechConsole
         }
         void DM_Client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            ((WebClient)sender).Dispose();
             this.BeginInvoke((MethodInvoker)delegate
             {
+                if (e.Error != null && !DM_canceled)
+                {
+                    MessageBoxAdv.Show(e.Error.Message, "Ultimate Tech Console - Error");
+                    DM_canceled = true;
+                }
                 if (!DM_canceled)
                 {
                     lblDM_Status.Text = "Status: Completed";

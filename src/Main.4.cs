@@ -639,6 +639,11 @@ namespace UltimateTechConsole
 
         void client_UPDATE_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                SetStatus("Download Failed!");
+                return;
+            }
 
             SetStatus("Download Complete! Re-launching...");
             bgwExtractResource.RunWorkerAsync();

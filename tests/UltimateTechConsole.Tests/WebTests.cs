@@ -37,6 +37,67 @@ namespace UltimateTechConsole.Tests
             });
         }
 
+        /// <summary>
+        /// The download site's first page, second page and file for the name in the address, as the
+        /// Download Manager reads them; vlc_32 gets an empty first page, nolink a second page without
+        /// the link, and broken.exe fails.
+        /// </summary>
+        private static string DownloadSite(string url)
+        {
+            string[] parts = url.Split('/');
+            if (parts[2] != "filehippo.com") return null;
+            if (parts[3] == "files") return parts[4] == "broken.exe" ? null : parts[4];
+            string name = parts[3].Substring("download_".Length);
+            if (parts.Length == 4) return name == "vlc_32" ? "" : "<a class=\"button-link active long\" href=\"" + url + "/download/latest\">";
+            return name == "nolink" ? "" : "<div class=\"download-confirmation-text\">\n <a href=\"/files/" + name + ".exe\" class=\"link\">";
+        }
+
+        [Fact]
+        public void DownloadManagerBatchesOnlyTheCheckedProgramsAndCancelsAtAFailedPageOrFile()
+        {
+            User.Run(() =>
+            {
+                User.NewFolder();
+                using (new Pages(DownloadSite))
+                {
+                    Main main = User.OpenMain();
+                    TreeView programs = User.Get<TreeView>(main, "trvDM_ProgramDownloads");
+                    User.Messages.Clear();
+                    programs.Nodes["skype"].Checked = true;
+                    User.Call(main, "btnDM_Download_Click", null, EventArgs.Empty);
+                    User.WaitFor(() => User.Messages.Contains("Downloads Complete!"));
+                    string skype = User.Get<string>(main, "DM_CurrentFilename");
+                    File.Delete(skype);
+
+                    User.Messages.Clear();
+                    programs.Nodes["skype"].Checked = false;
+                    programs.Nodes["thunderbird"].Checked = true;
+                    User.Call(main, "btnDM_Download_Click", null, EventArgs.Empty);
+                    User.WaitFor(() => User.Messages.Contains("Downloads Complete!"));
+                    string thunderbird = User.Get<string>(main, "DM_CurrentFilename");
+                    Assert.False(File.Exists(skype));
+
+                    programs.Nodes["thunderbird"].Checked = false;
+                    programs.Nodes["vlc_32"].Checked = true;
+                    User.Call(main, "btnDM_Download_Click", null, EventArgs.Empty);
+                    User.WaitFor(() => User.Messages.Contains("Download Canceled!"));
+                    Assert.Equal("thunderbird.exe", File.ReadAllText(thunderbird));
+                    File.Delete(thunderbird);
+
+                    foreach (string name in new[] { "nolink", "broken" })
+                    {
+                        User.Messages.Clear();
+                        User.Get<ComboBox>(main, "txtDM_ProgramName").Text = name;
+                        User.Call(main, "btnDM_Download_Click", null, EventArgs.Empty);
+                        User.WaitFor(() => User.Messages.Contains("Download Canceled!"));
+                        Assert.Equal(2, User.Messages.Count);
+                    }
+                    Assert.Equal("Status: Ready", User.Get<Label>(main, "lblDM_Status").Text);
+                    main.Dispose();
+                }
+            });
+        }
+
         [Fact]
         public void UpdateCheckTellsANewerVersionFromTheInstalledOne()
         {
@@ -52,6 +113,12 @@ namespace UltimateTechConsole.Tests
                     User.Call(main, "muiMENU_Update_Click", null, EventArgs.Empty);
                     Assert.Equal("Status: New Build Is Ready For Download!", status.Text);
                     Assert.Contains("A New Version Is Available. Would You Like To Download The Newest Version?", User.Messages);
+
+                    User.Answer = null;
+                    User.Call(main, "muiMENU_Update_Click", null, EventArgs.Empty);
+                    User.WaitFor(() => status.Text.StartsWith("Status: Download "));
+                    Directory.Delete(main.UpdateFolder, true);
+                    Assert.Equal("Status: Download Failed!", status.Text);
                 }
                 using (new StandIn(folder, Microsoft.Win32.CSTools.ProgramInfo.Version))
                 {
