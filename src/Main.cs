@@ -425,13 +425,17 @@ namespace UltimateTechConsole {
 
         //------------------------------------------ General Info ----------------------------------------------------------
 
+        // SetText refuses an empty or null string, so an empty value empties the clipboard instead.
+        private void GI_CopyToClipboard(string copystring) {
+            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+        }
+
         private void lnkGI_SystemOEM_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             // Each link copies the text its matching label shows at the moment of the click. If
-            // the label was cleared by SetLabel, the clipboard is emptied instead, as SetText
-            // refuses an empty string.
+            // the label was cleared by SetLabel, the clipboard is emptied.
             string copystring = lblGI_SystemOEM.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -440,7 +444,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ProductName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ProductName.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -449,7 +453,7 @@ namespace UltimateTechConsole {
         private void lnkGI_BiosDate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_BiosDate.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -458,7 +462,7 @@ namespace UltimateTechConsole {
         private void lnkGI_BIOSName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_BIOSName.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -467,7 +471,7 @@ namespace UltimateTechConsole {
         private void lnkGI_CPUCores_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_CPUCores.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -476,7 +480,7 @@ namespace UltimateTechConsole {
         private void lnkGI_StorageSpace_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_StorageSpace.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -485,7 +489,7 @@ namespace UltimateTechConsole {
         private void lnkGI_Memory_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_Memory.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -494,7 +498,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ComputerName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ComputerName.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -503,7 +507,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ComputerNamePending_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ComputerNamePending.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -515,7 +519,7 @@ namespace UltimateTechConsole {
             // show the loading placeholder while the field is empty (the clipboard is then
             // emptied) or set to something different.
             string copystring = WindowsVersionStr;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -527,7 +531,7 @@ namespace UltimateTechConsole {
             // text. The field starts as an empty string until it is assigned, and then empties
             // the clipboard.
             string copystring = ProductKeyStr;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -536,7 +540,7 @@ namespace UltimateTechConsole {
         private void lnkGI_RegisteredOrganization_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_RegisteredOrganization.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -545,7 +549,7 @@ namespace UltimateTechConsole {
         private void lnkGI_RegisteredOwner_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_RegisteredOwner.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -554,7 +558,7 @@ namespace UltimateTechConsole {
         private void lnkGI_LoggedInUsername_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_LoggedInUsername.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -563,7 +567,7 @@ namespace UltimateTechConsole {
         private void lnkGI_DomainName_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_DomainName.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -572,7 +576,7 @@ namespace UltimateTechConsole {
         private void lnkGI_InternetAccess_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_InternetAccess.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -581,7 +585,7 @@ namespace UltimateTechConsole {
         private void lnkGI_InternalIP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_InternalIP.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
@@ -590,7 +594,7 @@ namespace UltimateTechConsole {
         private void lnkGI_ExternalIP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
 
             string copystring = lblGI_ExternalIP.Text;
-            if (copystring.IsNullOrEmpty()) Clipboard.Clear(); else Clipboard.SetText(copystring, TextDataFormat.Text);
+            GI_CopyToClipboard(copystring);
             MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
 
 
