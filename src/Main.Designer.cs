@@ -94,7 +94,7 @@ namespace UltimateTechConsole
             this.btnANI_Copy6 = new ButtonAdv();
             this.lblANI_GatewayIP = new Label();
             this.txtANI_Gateway = new TextBox();
-            this.txtANI_CopyGateway = new ButtonAdv();
+            this.btnANI_CopyGateway = new ButtonAdv();
             this.lblANI_DNSServers = new Label();
             this.lstANI_DNSServers = new ListBox();
             this.lblANI_WINSServers = new Label();
@@ -102,7 +102,7 @@ namespace UltimateTechConsole
             this.tabMENU_DownloadManager = new TabPage();
             this.trvDM_ProgramDownloads = new TreeView();
             this.label1 = new Label();
-            this.txtDM_ProgramName = new ComboBox();
+            this.cbxDM_ProgramName = new ComboBox();
             this.lblDM_SelectAllPrograms = new Label();
             this.tgbDM_SelectAllPrograms = new Syncfusion.Windows.Forms.Tools.ToggleButton();
             this.lblDM_AutoStart = new Label();
@@ -805,7 +805,7 @@ namespace UltimateTechConsole
             this.gbxANI_NetworkInterfaces.Controls.Add(this.btnANI_Copy6);
             this.gbxANI_NetworkInterfaces.Controls.Add(this.lblANI_GatewayIP);
             this.gbxANI_NetworkInterfaces.Controls.Add(this.txtANI_Gateway);
-            this.gbxANI_NetworkInterfaces.Controls.Add(this.txtANI_CopyGateway);
+            this.gbxANI_NetworkInterfaces.Controls.Add(this.btnANI_CopyGateway);
             this.gbxANI_NetworkInterfaces.Controls.Add(this.lblANI_DNSServers);
             this.gbxANI_NetworkInterfaces.Controls.Add(this.lstANI_DNSServers);
             this.gbxANI_NetworkInterfaces.Controls.Add(this.lblANI_WINSServers);
@@ -891,13 +891,13 @@ namespace UltimateTechConsole
             this.txtANI_Gateway.ReadOnly = true;
             this.txtANI_Gateway.Size = new Size(260, 20);
             // 
-            // txtANI_CopyGateway
+            // btnANI_CopyGateway
             // 
-            this.txtANI_CopyGateway.Location = new Point(376, 203);
-            this.txtANI_CopyGateway.Name = "txtANI_CopyGateway";
-            this.txtANI_CopyGateway.Size = new Size(75, 24);
-            this.txtANI_CopyGateway.Text = "Copy";
-            this.txtANI_CopyGateway.Click += new EventHandler(this.txtANI_CopyGateway_Click);
+            this.btnANI_CopyGateway.Location = new Point(376, 203);
+            this.btnANI_CopyGateway.Name = "btnANI_CopyGateway";
+            this.btnANI_CopyGateway.Size = new Size(75, 24);
+            this.btnANI_CopyGateway.Text = "Copy";
+            this.btnANI_CopyGateway.Click += new EventHandler(this.btnANI_CopyGateway_Click);
             // 
             // lblANI_DNSServers
             // 
@@ -933,7 +933,7 @@ namespace UltimateTechConsole
             // 
             this.tabMENU_DownloadManager.Controls.Add(this.trvDM_ProgramDownloads);
             this.tabMENU_DownloadManager.Controls.Add(this.label1);
-            this.tabMENU_DownloadManager.Controls.Add(this.txtDM_ProgramName);
+            this.tabMENU_DownloadManager.Controls.Add(this.cbxDM_ProgramName);
             this.tabMENU_DownloadManager.Controls.Add(this.lblDM_SelectAllPrograms);
             this.tabMENU_DownloadManager.Controls.Add(this.tgbDM_SelectAllPrograms);
             this.tabMENU_DownloadManager.Controls.Add(this.lblDM_AutoStart);
@@ -967,13 +967,13 @@ namespace UltimateTechConsole
             this.label1.Name = "label1";
             this.label1.Text = "Program Name (type one, or check programs on the left):";
             // 
-            // txtDM_ProgramName
+            // cbxDM_ProgramName
             // 
-            this.txtDM_ProgramName.AutoCompleteMode = AutoCompleteMode.Append;
-            this.txtDM_ProgramName.FormattingEnabled = true;
-            this.txtDM_ProgramName.Location = new Point(300, 28);
-            this.txtDM_ProgramName.Name = "txtDM_ProgramName";
-            this.txtDM_ProgramName.Size = new Size(370, 21);
+            this.cbxDM_ProgramName.AutoCompleteMode = AutoCompleteMode.Append;
+            this.cbxDM_ProgramName.FormattingEnabled = true;
+            this.cbxDM_ProgramName.Location = new Point(300, 28);
+            this.cbxDM_ProgramName.Name = "cbxDM_ProgramName";
+            this.cbxDM_ProgramName.Size = new Size(370, 21);
             // 
             // lblDM_SelectAllPrograms
             // 
@@ -1454,9 +1454,9 @@ namespace UltimateTechConsole
             this.trvUT_Items.ShowLines = false;
             this.trvUT_Items.ShowRootLines = false;
             this.trvUT_Items.Size = new Size(250, 520);
-            this.trvUT_Items.AfterSelect += new TreeViewEventHandler(this.treeUT_Items_AfterSelect);
-            this.trvUT_Items.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.treeUT_Items_NodeMouseClick);
-            this.trvUT_Items.NodeMouseDoubleClick += new TreeNodeMouseClickEventHandler(this.treeUT_Items_NodeMouseDoubleClick);
+            this.trvUT_Items.AfterSelect += new TreeViewEventHandler(this.trvUT_Items_AfterSelect);
+            this.trvUT_Items.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.trvUT_Items_NodeMouseClick);
+            this.trvUT_Items.NodeMouseDoubleClick += new TreeNodeMouseClickEventHandler(this.trvUT_Items_NodeMouseDoubleClick);
             // 
             // lblUT_DoubleClick
             // 

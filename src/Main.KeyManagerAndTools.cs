@@ -587,14 +587,14 @@ namespace UltimateTechConsole
 
         #region UT Misc
 
-        private void treeUT_Items_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void trvUT_Items_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             btnUT_Run.Enabled = true;
             UT_Node = e.Node;
             UT_Description();
         }
 
-        private void treeUT_Items_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void trvUT_Items_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             UT_Node = e.Node;
             UT_Description();
@@ -607,7 +607,7 @@ namespace UltimateTechConsole
             UT_RunTool();
         }
 
-        private void treeUT_Items_AfterSelect(object sender, TreeViewEventArgs e)
+        private void trvUT_Items_AfterSelect(object sender, TreeViewEventArgs e)
         {
             UT_Node = e.Node;
             UT_Description();

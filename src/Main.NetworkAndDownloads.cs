@@ -193,7 +193,7 @@ namespace UltimateTechConsole
                 MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
             }
         }
-        void txtANI_CopyGateway_Click(object sender, EventArgs e)
+        void btnANI_CopyGateway_Click(object sender, EventArgs e)
         {
             if (txtANI_Gateway.Text != String.Empty)
             {
@@ -267,10 +267,10 @@ namespace UltimateTechConsole
             foreach (TreeNode node in trvDM_ProgramDownloads.Nodes)
             {
                 acsc.Add(node.Name);
-                txtDM_ProgramName.Items.Add(node.Name);
+                cbxDM_ProgramName.Items.Add(node.Name);
             }
-            txtDM_ProgramName.AutoCompleteSource = AutoCompleteSource.CustomSource;
-            txtDM_ProgramName.AutoCompleteCustomSource = acsc;
+            cbxDM_ProgramName.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            cbxDM_ProgramName.AutoCompleteCustomSource = acsc;
         }
         void DM_SetChkBoxes()
         {
@@ -339,10 +339,10 @@ namespace UltimateTechConsole
                 }
                 else
                 {
-                    if (txtDM_ProgramName.Text != String.Empty)
+                    if (cbxDM_ProgramName.Text != String.Empty)
                     {
                         lblDM_Status.Text = "Status: Please Wait...";
-                        DM_CurrentProgramName = txtDM_ProgramName.Text;
+                        DM_CurrentProgramName = cbxDM_ProgramName.Text;
                         btnDM_Download.Text = "Cancel";
                         DM_SetupDownload();
                     }
@@ -373,7 +373,7 @@ namespace UltimateTechConsole
                     hasentry = true;
                 }
             }
-            if (hasentry) txtDM_ProgramName.Enabled = false; else txtDM_ProgramName.Enabled = true;
+            if (hasentry) cbxDM_ProgramName.Enabled = false; else cbxDM_ProgramName.Enabled = true;
         }
         void trvDM_ProgramDownloads_BeforeCheck(object sender, TreeViewCancelEventArgs e)
         {
@@ -395,7 +395,7 @@ namespace UltimateTechConsole
                     hasentry = true;
                 }
             }
-            if (hasentry) txtDM_ProgramName.Enabled = false; else txtDM_ProgramName.Enabled = true;
+            if (hasentry) cbxDM_ProgramName.Enabled = false; else cbxDM_ProgramName.Enabled = true;
         }
         void trvDM_ProgramDownloads_AfterSelect(object sender, TreeViewEventArgs e)
         {
@@ -409,7 +409,7 @@ namespace UltimateTechConsole
                 {
                     node.Checked = true;
                 }
-                txtDM_ProgramName.Enabled = false;
+                cbxDM_ProgramName.Enabled = false;
             }
             else
             {
@@ -417,7 +417,7 @@ namespace UltimateTechConsole
                 {
                     node.Checked = false;
                 }
-                txtDM_ProgramName.Enabled = true;
+                cbxDM_ProgramName.Enabled = true;
             }
         }
         void bgwDM_MultiDownload_DoWork(object sender, DoWorkEventArgs e)
@@ -532,7 +532,7 @@ namespace UltimateTechConsole
                         MessageBoxAdv.Show("Status: Error! Program Does Not Exist (404).", "Ultimate Tech Console - Error");
                         DM_canceled = true;
 
-                        if (dlname == string.Empty) dlname = txtDM_ProgramName.Text;
+                        if (dlname == string.Empty) dlname = cbxDM_ProgramName.Text;
                         lblDM_CurrentProgram.Text = "Current Program: " + dlname;
                         DM_DownloadFailed();
                     }
@@ -712,7 +712,7 @@ namespace UltimateTechConsole
                 tgbDM_SelectAllPrograms.ToggleState = ToggleButtonState.Inactive;
             }
             pgbDM_ProgressBar.Value = 0;
-            txtDM_ProgramName.Text = String.Empty;
+            cbxDM_ProgramName.Text = String.Empty;
             btnDM_Download.Text = "Download";
             btnDM_Download.Enabled = true;
         }

@@ -154,7 +154,7 @@ namespace UltimateTechConsole {
         private Label lblANI_ExternalIP;
         private GroupBox gbxANI_NetworkInterfaces;
         private Label lblANI_InterfaceStatus;
-        private ButtonAdv txtANI_CopyGateway;
+        private ButtonAdv btnANI_CopyGateway;
         private TextBox txtANI_Gateway;
         private Label lblANI_GatewayIP;
         private Label lblANI_WINSServers;
@@ -173,7 +173,7 @@ namespace UltimateTechConsole {
         private TreeView trvDM_ProgramDownloads;
         private ButtonAdv btnDM_Download;
         private ProgressBar pgbDM_ProgressBar;
-        private ComboBox txtDM_ProgramName;
+        private ComboBox cbxDM_ProgramName;
         private Label lblDM_Status;
         private TabPage tabMENU_ISOVerifier;
         private ProgressBar pbISOV_ProgressBar;

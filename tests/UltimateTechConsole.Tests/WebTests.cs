@@ -20,7 +20,7 @@ namespace UltimateTechConsole.Tests
                 {
                     Main main = User.OpenMain();
                     User.Messages.Clear();
-                    ComboBox name = User.Get<ComboBox>(main, "txtDM_ProgramName");
+                    ComboBox name = User.Get<ComboBox>(main, "cbxDM_ProgramName");
 
                     name.Text = "tool";
                     User.Call(main, "btnDM_Download_Click", null, EventArgs.Empty);
@@ -87,7 +87,7 @@ namespace UltimateTechConsole.Tests
                     foreach (string name in new[] { "nolink", "broken" })
                     {
                         User.Messages.Clear();
-                        User.Get<ComboBox>(main, "txtDM_ProgramName").Text = name;
+                        User.Get<ComboBox>(main, "cbxDM_ProgramName").Text = name;
                         User.Call(main, "btnDM_Download_Click", null, EventArgs.Empty);
                         User.WaitFor(() => User.Messages.Contains("Download Canceled!"));
                         Assert.Equal(2, User.Messages.Count);
