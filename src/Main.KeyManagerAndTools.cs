@@ -161,13 +161,12 @@ namespace UltimateTechConsole
         {
             try
             {
-                MSDNKeysFile.YourKey YourKeys = new MSDNKeysFile.YourKey();
+                MSDNKeysFile.YourKey YourKeys;
                 var MSDNKeyFile = new XmlSerializer(typeof(MSDNKeysFile.YourKey), new XmlRootAttribute("YourKey"));
                 using (StreamReader ImportFile = new StreamReader(PKM_FileName))
                 using (XmlReader ImportReader = XmlReader.Create(ImportFile, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
                 {
                     YourKeys = (MSDNKeysFile.YourKey)MSDNKeyFile.Deserialize(ImportReader);
-                    ImportFile.Close();
                 }
                 foreach (MSDNKeysFile.Product_Key CurrentProduct in YourKeys.Products)
                 {
@@ -227,13 +226,12 @@ namespace UltimateTechConsole
         {
             try
             {
-                CustomKeysFile.My_Product_Keys YourKeys = new CustomKeysFile.My_Product_Keys();
+                CustomKeysFile.My_Product_Keys YourKeys;
                 var CustomKeyFile = new XmlSerializer(typeof(CustomKeysFile.My_Product_Keys), new XmlRootAttribute("My_Product_Keys"));
                 using (StreamReader ImportFile = new StreamReader(PKM_FileName))
                 using (XmlReader ImportReader = XmlReader.Create(ImportFile, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
                 {
                     YourKeys = (CustomKeysFile.My_Product_Keys)CustomKeyFile.Deserialize(ImportReader);
-                    ImportFile.Close();
                 }
                 foreach (CustomKeysFile.Product_Key PK in YourKeys.Products)
                 {

@@ -25,7 +25,7 @@ namespace UltimateTechConsole
 
             foreach (System.IO.DriveInfo d in System.IO.DriveInfo.GetDrives())
             {
-                if (d.IsReady == true && d.Name == cbxGI_DriveList.SelectedItem.ToString())
+                if (d.IsReady && d.Name == cbxGI_DriveList.SelectedItem.ToString())
                 {
                     totalspace = HWInfo.ConvertBytes(d.TotalSize);
                     freespace = HWInfo.ConvertBytes(d.AvailableFreeSpace);
@@ -102,7 +102,6 @@ namespace UltimateTechConsole
         }
         internal void ANI_LoadInterfaces(out string error)
         {
-            string result = string.Empty;
             error = string.Empty;
 
             NetworkInterface[] networkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
@@ -213,7 +212,7 @@ namespace UltimateTechConsole
         {
             CommandInfo.Run(command, true);
 
-            if (outputbool == true)
+            if (outputbool)
             {
                 MessageBoxAdv.Show(CommandInfo.Result + CommandInfo.Error + Environment.NewLine + "Exit Code: " + Convert.ToString(CommandInfo.ExitCode), "Ultimate Tech Console");
             }
@@ -226,7 +225,6 @@ namespace UltimateTechConsole
             {
                 MessageBoxAdv.Show("Error!", "Ultimate Tech Console - Error");
             }
-            outputbool = false;
         }
         void btnANI_FixInternet_Click(object sender, EventArgs e)
         {
@@ -373,7 +371,7 @@ namespace UltimateTechConsole
                     hasentry = true;
                 }
             }
-            if (hasentry) cbxDM_ProgramName.Enabled = false; else cbxDM_ProgramName.Enabled = true;
+            cbxDM_ProgramName.Enabled = !hasentry;
         }
         void trvDM_ProgramDownloads_BeforeCheck(object sender, TreeViewCancelEventArgs e)
         {
@@ -395,7 +393,7 @@ namespace UltimateTechConsole
                     hasentry = true;
                 }
             }
-            if (hasentry) cbxDM_ProgramName.Enabled = false; else cbxDM_ProgramName.Enabled = true;
+            cbxDM_ProgramName.Enabled = !hasentry;
         }
         void trvDM_ProgramDownloads_AfterSelect(object sender, TreeViewEventArgs e)
         {
@@ -440,7 +438,7 @@ namespace UltimateTechConsole
                         break;
                     }
                 }
-                while (DM_MultiDownloadFinished != true);
+                while (!DM_MultiDownloadFinished);
             }
         }
         void bgwDM_MultiDownload_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -619,13 +617,13 @@ namespace UltimateTechConsole
         {
             this.BeginInvoke((MethodInvoker)delegate
             {
-                double receive = double.Parse(e.BytesReceived.ToString());
-                double total = double.Parse(e.TotalBytesToReceive.ToString());
+                double receive = e.BytesReceived;
+                double total = e.TotalBytesToReceive;
 
                 if (total != -1)
                 {
                     double percentage = receive / total * 100;
-                    pgbDM_ProgressBar.Value = int.Parse(Math.Truncate(percentage).ToString());
+                    pgbDM_ProgressBar.Value = Convert.ToInt32(Math.Truncate(percentage));
 
                     int x = (int)(((double)(pgbDM_ProgressBar.Value - pgbDM_ProgressBar.Minimum) / (pgbDM_ProgressBar.Maximum - pgbDM_ProgressBar.Minimum)) * 100);
                     lblDM_Status.Text = "Status: Downloaded " + x + "% - " + HWInfo.ConvertBytes(e.BytesReceived) + " of " + HWInfo.ConvertBytes(e.TotalBytesToReceive);
@@ -659,7 +657,7 @@ namespace UltimateTechConsole
                     {
                         Process p = new Process();
                         p.StartInfo.FileName = DM_CurrentFilename;
-                        if (OSInfo.CheckIf.IsVistaOrLater == true)
+                        if (OSInfo.CheckIf.IsVistaOrLater)
                         {
                             p.StartInfo.Verb = "runas";
                         }
@@ -738,7 +736,7 @@ namespace UltimateTechConsole
         }
         void muiISOV_UseExternalFiles_Click(object sender, EventArgs e)
         {
-            if (muiISOV_UseExternalFiles.Checked) muiISOV_UseExternalFiles.Checked = false; else muiISOV_UseExternalFiles.Checked = true;
+            muiISOV_UseExternalFiles.Checked = !muiISOV_UseExternalFiles.Checked;
             ISOV.langnum = 0;
             ISOV_LoadLangList();
         }
@@ -751,9 +749,9 @@ namespace UltimateTechConsole
         }
         void muiISOV_CreateExternalFiles_Click(object sender, EventArgs e)
         {
-            WriteResourceToFile("UltimateTechConsole.Resources.LanguageList.xml", "LanguageList.xml");
-            WriteResourceToFile("UltimateTechConsole.Resources.English.xml", "English.xml");
-            WriteResourceToFile("UltimateTechConsole.Resources.EnglishUK.xml", "EnglishUK.xml");
+            WriteResourceToFile(ISOV.LanguageList_XML, "LanguageList.xml");
+            WriteResourceToFile(ISOV.English_XML, "English.xml");
+            WriteResourceToFile(ISOV.EnglishUK_XML, "EnglishUK.xml");
             MessageBoxAdv.Show("External Files Created Successfully!", "Ultimate Tech Console");
             ISOV.langnum = 0;
             ISOV.reload = true;
@@ -787,7 +785,7 @@ namespace UltimateTechConsole
         }
         internal void ISOV_StartVerify()
         {
-            if (ISOV_FileNameVerified == true)
+            if (ISOV_FileNameVerified)
             {
                 if (ISOV.langnum > 0)
                 {

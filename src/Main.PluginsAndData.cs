@@ -30,7 +30,7 @@ namespace UltimateTechConsole
             List<string> files = Directory.GetFiles("Plugins", "*.dll").ToList();
             // All .dll files come before all .plugin files, and that order carries through to the
             // order of the tabs.
-            files.AddRange(Directory.GetFiles("Plugins", "*.plugin").ToList());
+            files.AddRange(Directory.GetFiles("Plugins", "*.plugin"));
 
             foreach (string src in files)
             {
@@ -53,13 +53,13 @@ namespace UltimateTechConsole
                             // Each of the three attributes must appear exactly once. A missing
                             // attribute throws PluginNotValidException, which also ends the scan
                             // of the rest of this file.
-                            if (!(t.GetCustomAttributes(typeof(UTCPluginsCommon.PluginDisplayName), false).Length == 1))
+                            if (t.GetCustomAttributes(typeof(UTCPluginsCommon.PluginDisplayName), false).Length != 1)
                                 throw new PluginNotValidException(t, "Plugin display name cannot be empty!");
 
-                            if (!(t.GetCustomAttributes(typeof(UTCPluginsCommon.PluginDescription), false).Length == 1))
+                            if (t.GetCustomAttributes(typeof(UTCPluginsCommon.PluginDescription), false).Length != 1)
                                 throw new PluginNotValidException(t, "Plugin description cannot be empty!");
 
-                            if (!(t.GetCustomAttributes(typeof(UTCPluginsCommon.PluginAuthor), false).Length == 1))
+                            if (t.GetCustomAttributes(typeof(UTCPluginsCommon.PluginAuthor), false).Length != 1)
                                 throw new PluginNotValidException(t, "Plugin author cannot be empty!");
 
                             UTCPluginInfo info = new UTCPluginInfo();
@@ -76,11 +76,10 @@ namespace UltimateTechConsole
                             // CreateInstance needs a public parameterless constructor on the
                             // plugin type.
                             var instantiatedType = Activator.CreateInstance(t) as UTCPluginsCommon.IPlugin;
-                            UTCPlugin plug;
-                            plug = new UTCPlugin(instantiatedType, info);
+                            UTCPlugin plug = new UTCPlugin(instantiatedType, info);
                             // If LoadPlugin throws, the exception reaches the catch wrapped in
                             // TargetInvocationException, and the plugin is not added.
-                            object output = main.Invoke(instantiatedType, null);
+                            main.Invoke(instantiatedType, null);
 
                             // A plugin is added only after its LoadPlugin has returned.
                             loadedPlugins.Add(plug);

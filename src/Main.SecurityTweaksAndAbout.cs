@@ -392,7 +392,6 @@ namespace UltimateTechConsole
             {
                 string s = lstSM_CurrentDownloads.SelectedItem.ToString();
                 string newdownloadname = s.Contains(" - ") ? s.Substring(0, s.LastIndexOf(" - ")) : s.Substring(0, s.LastIndexOf(" "));
-                string link = string.Empty;
 
                 if(SM_Query.ContainsKey(newdownloadname))
                 {
@@ -497,7 +496,8 @@ namespace UltimateTechConsole
             lblABOUT_LatestVersion.Text = "Latest Version: " + "Please Wait...";
             lblABOUT_UpdateStatus.Text = "Update Status: " + "Please Wait...";
 
-            InstalledBuild = ProgramInfo.Version;LatestBuild = ProgramInfo.Version;
+            InstalledBuild = ProgramInfo.Version;
+            LatestBuild = ProgramInfo.Version;
             UpdateCheck();
 
             if (LatestBuild != InstalledBuild)
@@ -526,8 +526,8 @@ namespace UltimateTechConsole
                 }
                 else
                 {
-                    LatestBuild = (string)html.Substring(0, html.IndexOf(" "));
-                    LatestLink = (string)html.Substring(html.IndexOf(" ") + 1);
+                    LatestBuild = html.Substring(0, html.IndexOf(" "));
+                    LatestLink = html.Substring(html.IndexOf(" ") + 1);
 
                     lblABOUT_LatestVersion.Text = "Latest Version: " + LatestBuild;
 
@@ -584,8 +584,8 @@ namespace UltimateTechConsole
                 }
                 else
                 {
-                    LatestBuild = (string)html.Substring(0, html.IndexOf(" "));
-                    LatestLink = (string)html.Substring(html.IndexOf(" ") + 1);
+                    LatestBuild = html.Substring(0, html.IndexOf(" "));
+                    LatestLink = html.Substring(html.IndexOf(" ") + 1);
 
                     lblABOUT_LatestVersion.Text = "Latest Version: " + LatestBuild;
 
@@ -626,14 +626,11 @@ namespace UltimateTechConsole
 
         void client_UPDATE_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
-            {
-
-                double bytesIn = double.Parse(e.BytesReceived.ToString());
-                double totalBytes = double.Parse(e.TotalBytesToReceive.ToString());
-                double percentage = bytesIn / totalBytes * 100;
-                SetStatus("Downloaded " + HWInfo.ConvertBytes(e.BytesReceived) + " of " + HWInfo.ConvertBytes(e.TotalBytesToReceive));
-                SetStatus(Convert.ToString(int.Parse(Math.Truncate(percentage).ToString())) + "% Downloaded");
-            }
+            double bytesIn = e.BytesReceived;
+            double totalBytes = e.TotalBytesToReceive;
+            double percentage = bytesIn / totalBytes * 100;
+            SetStatus("Downloaded " + HWInfo.ConvertBytes(e.BytesReceived) + " of " + HWInfo.ConvertBytes(e.TotalBytesToReceive));
+            SetStatus(Convert.ToInt32(Math.Truncate(percentage)) + "% Downloaded");
         }
 
 
@@ -671,9 +668,8 @@ namespace UltimateTechConsole
 
         private void bgwExtractResource_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            string currentPath = "\"" + ProgramInfo.ExecutablePath + "\" " + System.Diagnostics.Process.GetCurrentProcess().Id;
-            System.Diagnostics.ProcessStartInfo proc;
-            proc = new System.Diagnostics.ProcessStartInfo(ProgramInfo.StartupPath + "\\Updater.exe", currentPath);
+            string arguments = "\"" + ProgramInfo.ExecutablePath + "\" " + System.Diagnostics.Process.GetCurrentProcess().Id;
+            System.Diagnostics.ProcessStartInfo proc = new System.Diagnostics.ProcessStartInfo(ProgramInfo.StartupPath + "\\Updater.exe", arguments);
             System.Diagnostics.Process.Start(proc);
         }
 

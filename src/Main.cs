@@ -645,7 +645,7 @@ namespace UltimateTechConsole {
                         cbxGI_DriveList.Items.Add(d.Name);
 
                     }
-                    catch (Exception e) { }
+                    catch (Exception) { }
                 }
                 if (d.DriveType == DriveType.Removable) {
                     // Same rule as for fixed drives: a removable drive that throws or reports zero
@@ -656,7 +656,7 @@ namespace UltimateTechConsole {
                         cbxGI_DriveList.Items.Add(d.Name);
 
                     }
-                    catch (Exception e) { }
+                    catch (Exception) { }
                 }
 
             }
