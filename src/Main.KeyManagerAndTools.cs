@@ -310,8 +310,8 @@ namespace UltimateTechConsole
             if (lstPKM_ProductKeys.Text != "Select Product From Above." && lstPKM_ProductKeys.Text != string.Empty)
             {
                 int index = lstPKM_ProductKeys.SelectedItem.ToString().LastIndexOf("-") - 1;
-                string cleanPath = lstPKM_ProductKeys.SelectedItem.ToString().Substring(0, index);
-                Clipboard.SetText(cleanPath, TextDataFormat.Text);
+                string cleanKey = lstPKM_ProductKeys.SelectedItem.ToString().Substring(0, index);
+                Clipboard.SetText(cleanKey, TextDataFormat.Text);
                 MessageBoxAdv.Show("Copied To Clipboard!", "Ultimate Tech Console");
             }
         }
